@@ -18,8 +18,16 @@ class Program
             //Prompt the user to enter the student's score
             Console.WriteLine("Enter your students score. Enter -1 to finish!");
 
-            // Read the user input
-            score = int.Parse(Console.ReadLine());
+            // Read the user input; the end of input finishes like -1, and a line that is no number is asked for again
+            string input = Console.ReadLine();
+            if (input == null)
+            {
+                score = -1;
+            }
+            else if (!int.TryParse(input, out score))
+            {
+                continue;
+            }
 
             // Exclude the negative score from calculation
             if (score != -1)
